@@ -7,7 +7,7 @@ namespace MikuMikuPlugin
 	/// <summary>
 	/// キャプション文字列を扱うクラス
 	/// </summary>
-	public class Caption
+	public class Caption : ICaption
 	{
 		#region Public Properties
 		/// <summary>

@@ -1,0 +1,9 @@
+namespace MikuMikuPlugin
+{
+	/// <summary>
+	/// カメラのモーション
+	/// </summary>
+	public class CameraMotionData
+	{
+	}
+}

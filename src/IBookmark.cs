@@ -1,0 +1,9 @@
+namespace MikuMikuPlugin
+{
+	/// <summary>
+	/// ブックマーク
+	/// </summary>
+	public interface IBookmark
+	{
+	}
+}

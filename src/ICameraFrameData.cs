@@ -1,0 +1,9 @@
+namespace MikuMikuPlugin
+{
+	/// <summary>
+	/// カメラのフレームデータ
+	/// </summary>
+	public interface ICameraFrameData
+	{
+	}
+}

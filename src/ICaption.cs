@@ -1,0 +1,9 @@
+namespace MikuMikuPlugin
+{
+	/// <summary>
+	/// キャプション文字列
+	/// </summary>
+	public interface ICaption
+	{
+	}
+}

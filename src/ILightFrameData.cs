@@ -1,0 +1,9 @@
+namespace MikuMikuPlugin
+{
+	/// <summary>
+	/// 照明のフレームデータ
+	/// </summary>
+	public interface ILightFrameData
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace MikuMikuPlugin
+{
+	/// <summary>
+	/// モーフ
+	/// </summary>
+	public interface Morph
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace MikuMikuPlugin
+{
+	/// <summary>
+	/// ボーン・アクセサリ・エフェクトのモーション
+	/// </summary>
+	public class MotionData
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace MikuMikuPlugin
+{
+	/// <summary>
+	/// モーションフレームのコレクション
+	/// </summary>
+	public interface MotionFrameCollection
+	{
+	}
+}

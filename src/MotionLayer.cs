@@ -1,0 +1,9 @@
+namespace MikuMikuPlugin
+{
+	/// <summary>
+	/// モーションレイヤ
+	/// </summary>
+	public interface MotionLayer
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace MikuMikuPlugin
+{
+	/// <summary>
+	/// モーションレイヤのコレクション
+	/// </summary>
+	public interface MotionLayerCollection
+	{
+	}
+}

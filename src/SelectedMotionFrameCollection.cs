@@ -1,0 +1,9 @@
+namespace MikuMikuPlugin
+{
+	/// <summary>
+	/// 選択中のモーションフレームのコレクション
+	/// </summary>
+	public interface SelectedMotionFrameCollection
+	{
+	}
+}

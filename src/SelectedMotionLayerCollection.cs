@@ -1,0 +1,9 @@
+namespace MikuMikuPlugin
+{
+	/// <summary>
+	/// 選択中のモーションレイヤのコレクション
+	/// </summary>
+	public interface SelectedMotionLayerCollection
+	{
+	}
+}
