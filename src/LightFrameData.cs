@@ -103,23 +103,23 @@ namespace MikuMikuPlugin
 
 		#endregion
 
-	/// <summary>
-	/// Copies values, curves and selection; the curves must be reassigned because the constructor
-	/// restores the defaults.
-	/// </summary>
-	public override FrameData Clone()
-	{
+		/// <summary>
+		/// Copies values, curves and selection; the curves must be reassigned because the constructor
+		/// restores the defaults.
+		/// </summary>
+		public override FrameData Clone()
+		{
 			LightFrameData kf =
 				new LightFrameData(FrameNumber, Position, Color);
 
-	kf.InterpolPosA = InterpolPosA;
-	kf.InterpolPosB = InterpolPosB;
-	kf.InterpolColorA = InterpolColorA;
-    kf.InterpolColorB = InterpolColorB;
+			kf.InterpolPosA = InterpolPosA;
+			kf.InterpolPosB = InterpolPosB;
+			kf.InterpolColorA = InterpolColorA;
+			kf.InterpolColorB = InterpolColorB;
 
-    kf.Selected = this.Selected;
+			kf.Selected = this.Selected;
 
-    return kf;
-}
+			return kf;
+		}
 	}
 }
