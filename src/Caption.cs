@@ -215,9 +215,9 @@ namespace MikuMikuPlugin
 			StartFrame = 0;
 			// Length times 0.9 plus 1.5, then times 30; for example, 10 characters gives (9 + 1.5)
 			// × 30 = 315 frames, and an empty string gives 45.
-			DurationFrame = (Text.Length * 0.9f + 15.0f / 10f) * 30;
+			DurationFrame = (Text.Length * 0.9f + 1.5f) * 30;
 
-			Location = new Vector3(0, 0, 0);
+			Location = Vector3.Zero;
 			FadeInFrame = 0;
 			FadeOutFrame = 0;
 
