@@ -236,8 +236,8 @@ namespace MikuMikuPlugin
 			LineSpace = 0;
 			LetterSpace = 0;
 
-			// Black text with a white border and no shadow, centred horizontally, fully opaque, at
-			// size 20.
+			// Black text with no border (its colour is set to white) and no shadow, centred
+			// horizontally, fully opaque, at size 20.
 			TextColor = System.Drawing.Color.Black;
 			DrawTextBorder = false;
 			TextBorderWeight = 1;
